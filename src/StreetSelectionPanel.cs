@@ -1,0 +1,144 @@
+using System;
+using System.Windows.Forms;
+
+namespace Guild3EditorInterface;
+
+public partial class StreetSelectionPanel : UserControl
+{
+    protected bool mUpdateInProgress;
+
+    private unsafe gfc.Street* mCurrentStreet;
+
+    public StreetSelectionPanel()
+    {
+        InitializeComponent();
+    }
+
+    public void SelectCity(int inCityIndex)
+    {
+        // The flag stops the neighbourhood handler from firing on every item while the list is
+        // refilled. The first item is then selected afterwards so that it loads once.
+        mUpdateInProgress = true;
+        ItemHelpers.FillNeighborhoods(mNeighborhoods.Items, inCityIndex);
+        mUpdateInProgress = false;
+        if (mNeighborhoods.Items.Count > 0)
+        {
+            mNeighborhoods.SelectedIndex = 0;
+        }
+    }
+
+    public unsafe void SetStreetWidth(int inStreetSize)
+    {
+        if (mCurrentStreet != null)
+        {
+            gfc.Street* ptrStreet = mCurrentStreet;
+            // The spinner is limited to 1 through 10, and each step is 100 game units, so a width
+            // of 4 is sent as 400.
+            gfc.Street_SetWidth(ptrStreet, inStreetSize * 100f);
+        }
+    }
+
+    public unsafe void SetStreetType(int inStreetType)
+    {
+        if (mCurrentStreet != null)
+        {
+            gfc.Street* ptrStreet = mCurrentStreet;
+            gfc.Street_SetType(ptrStreet, inStreetType);
+            // Type index 1 forbids large vehicles, so the checkbox is cleared and locked. Any
+            // other type turns large vehicles on rather than keeping the previous setting.
+            if (inStreetType == 1)
+            {
+                gfc.Street* ptrStreet2 = mCurrentStreet;
+                PropertyAccessors.SetStreetBigVehicle(ptrStreet2, inValue: false);
+                mBigVehicleCheckBox.Checked = false;
+                mBigVehicleCheckBox.Enabled = false;
+            }
+            else
+            {
+                gfc.Street* ptrStreet3 = mCurrentStreet;
+                PropertyAccessors.SetStreetBigVehicle(ptrStreet3, inValue: true);
+                mBigVehicleCheckBox.Checked = true;
+                mBigVehicleCheckBox.Enabled = true;
+            }
+        }
+    }
+
+    public unsafe void SetStreetSpeed(float inSpeed)
+    {
+        if (mCurrentStreet != null)
+        {
+            gfc.Street* ptrStreet = mCurrentStreet;
+            gfc.Street_SetSpeed(ptrStreet, inSpeed);
+        }
+    }
+
+    private void mCities_SelectedIndexChanged_1(object sender, EventArgs e)
+    {
+        if (!mUpdateInProgress)
+        {
+            SelectCity(mCities.SelectedIndex);
+        }
+    }
+
+    private void mNeighborhoods_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        if (!mUpdateInProgress)
+        {
+            SelectNeighborhood(mNeighborhoods.SelectedIndex);
+        }
+    }
+
+    private unsafe void mWidth_ValueChanged(object sender, EventArgs e)
+    {
+        // Widths of 2 or less are too narrow for large vehicles. The checkbox is locked off, but
+        // the stored flag is left unchanged.
+        int num = 2;
+        if (!mUpdateInProgress)
+        {
+            decimal num2 = num;
+            if (mWidth.Value <= num2)
+            {
+                mBigVehicleCheckBox.Enabled = false;
+                mBigVehicleCheckBox.Checked = false;
+            }
+            else
+            {
+                gfc.Street* ptrStreet = mCurrentStreet;
+                bool checked2 = PropertyAccessors.GetStreetBigVehicle(ptrStreet);
+                mBigVehicleCheckBox.Enabled = true;
+                mBigVehicleCheckBox.Checked = checked2;
+            }
+
+            // The width is written only after the checkbox is updated. Changing the checkbox also
+            // raises its own handler, which writes the flag back to the street.
+            decimal num3 = mWidth.Value;
+            SetStreetWidth(Convert.ToInt32(num3));
+        }
+    }
+
+    private void mStreetType_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        if (!mUpdateInProgress)
+        {
+            SetStreetType(mStreetType.SelectedIndex);
+        }
+    }
+
+    private void mSpeedModifier_ValueChanged(object sender, EventArgs e)
+    {
+        if (!mUpdateInProgress)
+        {
+            decimal num = mSpeedModifier.Value;
+            SetStreetSpeed(Convert.ToSingle(num));
+        }
+    }
+
+    private unsafe void mBigVehicleCheckBox_CheckedChanged(object sender, EventArgs e)
+    {
+        if (!mUpdateInProgress)
+        {
+            gfc.Street* ptrStreet = mCurrentStreet;
+            PropertyAccessors.SetStreetBigVehicle(ptrStreet, mBigVehicleCheckBox.Checked);
+        }
+    }
+}
