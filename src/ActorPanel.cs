@@ -174,6 +174,27 @@ namespace Guild3EditorInterface {
         }
 
         /// <summary>
+        /// Shows the actor: its name, its animations and its animal's roaming values. The flag
+        /// keeps the handlers from playing or writing back while the controls are filled.
+        /// </summary>
+        public unsafe void Init(gfc.G3Actor* inActor) {
+            this.mCurrentActor = inActor;
+            this.mUpdateInProgress = true;
+            this.mActorNameLabel.Text = inActor->GetName();
+            ItemHelpers.FillAnimations(this.mAnimationCB.Items, inActor);
+            G3Animal* pG3Animal = inActor->GetAnimal();
+            if (pG3Animal != null) {
+                this.mMaxRoamingDistanceNumericUpDown.Value = Convert.ToDecimal(pG3Animal->GetMaxRoamingDistance());
+                this.mRoamingDivFactorNumericUpDown.Value = Convert.ToDecimal(pG3Animal->GetRoamingDivFactor());
+            }
+            this.mUpdateInProgress = false;
+        }
+
+        public unsafe void PlayAnimation(string inAnimation) {
+            ActorPlayAnimation(this.mCurrentActor, inAnimation);
+        }
+
+        /// <summary>
         /// Pushes both spinner values onto the current actor's animal and refreshes the selection
         /// tool. mCurrentActor and mSelectTool are dereferenced without checks, so both must be set
         /// before this runs; the constructor leaves mCurrentActor null. An actor with no animal is

@@ -148,6 +148,70 @@ namespace Guild3EditorInterface {
             }
         }
 
+        /// <summary>
+        /// Shows the bonusable under the title. The four choice lists come from the engine's
+        /// catalogue and the four grids from the bonusable.
+        /// </summary>
+        public unsafe void Init(gfc.GBonusable* inBonus, string inTitle) {
+            this.mCurrentBonus = inBonus;
+            this.mTitleLable.Text = inTitle;
+            Module1.FillTypeCollection(this.mBonusesType.Items, "Bonus", "");
+            Module1.FillTypeCollection(this.mActionsType.Items, "Action", "");
+            Module1.FillTypeCollection(this.mItemsList.Items, "Item", "");
+            Module1.FillTypeCollection(this.mBusinessList.Items, "Business", "");
+            this.FillGrids();
+        }
+
+        /// <summary>
+        /// The flag keeps the CellValueChanged handlers from writing the filled values back.
+        /// </summary>
+        private unsafe void FillGrids() {
+            this.mUpdateInProgress = true;
+            ItemHelpers.FillBonusable(this.mBonuses.Rows, this.mActions.Rows, this.mItems.Rows, this.mBusinesses.Rows, this.mCurrentBonus);
+            this.mUpdateInProgress = false;
+        }
+
+        // An empty name means that nothing is chosen in the list, and adds nothing.
+        public unsafe void AddBonus(string inBonus) {
+            if (this.mCurrentBonus != null && inBonus.Length > 0) {
+                this.mCurrentBonus->AddBonus(inBonus);
+                this.FillGrids();
+            }
+        }
+
+        public unsafe void AddAction(string inAction) {
+            if (this.mCurrentBonus != null && inAction.Length > 0) {
+                this.mCurrentBonus->AddAction(inAction);
+                this.FillGrids();
+            }
+        }
+
+        public unsafe void AddItem(string inItem) {
+            if (this.mCurrentBonus != null && inItem.Length > 0) {
+                this.mCurrentBonus->AddItem(inItem);
+                this.FillGrids();
+            }
+        }
+
+        public unsafe void AddBusiness(string inBusiness) {
+            if (this.mCurrentBonus != null && inBusiness.Length > 0) {
+                this.mCurrentBonus->AddBusiness(inBusiness);
+                this.FillGrids();
+            }
+        }
+
+        public unsafe void SetBonusValue(int inRowIndex, float inValue) {
+            if (this.mCurrentBonus != null && inRowIndex < Module1.bdf(this.mCurrentBonus)) {
+                this.mCurrentBonus->SetBonusValue(inRowIndex, inValue);
+            }
+        }
+
+        public unsafe void SetBusinessLevel(int inRowIndex, int inLevel) {
+            if (this.mCurrentBonus != null && inRowIndex < Module1.bdl(this.mCurrentBonus)) {
+                this.mCurrentBonus->SetBusinessLevel(inRowIndex, inLevel);
+            }
+        }
+
         private void ReleaseComponents() {
             System.ComponentModel.Container components = this.components;
 

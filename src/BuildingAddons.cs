@@ -54,6 +54,30 @@ public partial class BuildingAddons : UserControl
         }
     }
 
+    /// <summary>
+    /// Shows the levels of the current addon with their costs and selects the engine's selected
+    /// level. The guard keeps the selection from being written back.
+    /// </summary>
+    public unsafe void UpdateLevels()
+    {
+        mUpdateInProgress = true;
+        ItemHelpers.FillAddonLevels(mAddonLevels.Rows, mCurrentAddon);
+        int selectedLevel = PropertyAccessors.GetBuildingAddonLevel(mCurrentAddon);
+        if (selectedLevel >= 0 && selectedLevel < mAddonLevels.Rows.Count)
+        {
+            mAddonLevels.Rows[selectedLevel].Selected = true;
+        }
+        mUpdateInProgress = false;
+    }
+
+    public unsafe void SelectLevel(int inLevel)
+    {
+        if (mCurrentAddon != null)
+        {
+            PropertyAccessors.SetBuildingAddonLevel(mCurrentAddon, inLevel);
+        }
+    }
+
     private void mAddonsList_SelectedIndexChanged(object sender, EventArgs e)
     {
         if (!mUpdateInProgress)

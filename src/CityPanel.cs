@@ -34,6 +34,124 @@ namespace Guild3EditorInterface
         }
 
         /// <summary>
+        /// Loads the neighborhoods and values of the city at that index. The flag keeps the
+        /// handlers from writing the values back while they are filled; the first neighborhood is
+        /// selected afterwards, so that its values load.
+        /// </summary>
+        unsafe public void UpdateCity(int inCityIndex)
+        {
+            Guild3.City* thisCity = NativeEditor.GetCity(Convert.ToString(mCities.Items[inCityIndex]));
+            mUpdateInProgress = true;
+            ItemHelpers.FillNeighborhoods(mNeighborhoods.Items, inCityIndex);
+            mCityGuardsNumber.Value = NativeEditor.GetNumberOfCityGuards(thisCity);
+            mUpdateInProgress = false;
+
+            if (mNeighborhoods.Items.Count > 0)
+            {
+                mNeighborhoods.SelectedIndex = 0;
+            }
+        }
+
+        unsafe public void UpdateNeighborhood(string inNeighborhood)
+        {
+            Guild3.Neighborhood* thisNeighborhood = NativeEditor.GetNeighborhood(mCities.Text, inNeighborhood);
+            if (thisNeighborhood != null)
+            {
+                mUpdateInProgress = true;
+                mPoorPeopleNeeds.Value = NativeEditor.GetPoorPeopleNeeds(thisNeighborhood);
+                mMiddlePeopleNeeds.Value = NativeEditor.GetMiddlePeopleNeeds(thisNeighborhood);
+                mRichPeopleNeeds.Value = NativeEditor.GetRichPeopleNeeds(thisNeighborhood);
+                mAnnualFood.Value = NativeEditor.GetAnnualFoodConsumption(thisNeighborhood);
+                // The native side keeps a fraction and the control shows a whole percentage, so
+                // 0.05f shows as 5.
+                mAnnualPopulation.Value = (decimal)Math.Round(NativeEditor.GetPopulationGrowthPercentage(thisNeighborhood) * 100.0f);
+                mBuildable.Checked = NativeEditor.GetBuildable(thisNeighborhood);
+                mIsImportantCheckBox.Checked = NativeEditor.GetImportant(thisNeighborhood);
+                mNeighborhoodType.SelectedIndex = (int)NativeEditor.GetNeighborhoodType(thisNeighborhood);
+
+                Guild3.SocialGroup* thisGroup = (Guild3.SocialGroup*)thisNeighborhood;
+                mNumericUpDownConstruction.Value = (decimal)NativeEditor.CSGetSocialGroupValue(thisGroup, 0);
+                mNumericUpDownDestruction.Value = (decimal)NativeEditor.CSGetSocialGroupValue(thisGroup, 1);
+                mNumericUpDownEgo.Value = (decimal)NativeEditor.CSGetSocialGroupValue(thisGroup, 2);
+                mNumericUpDownCommunity.Value = (decimal)NativeEditor.CSGetSocialGroupValue(thisGroup, 3);
+                mNumericUpDownPower.Value = (decimal)NativeEditor.CSGetSocialGroupValue(thisGroup, 4);
+                mNumericUpDownWealth.Value = (decimal)NativeEditor.CSGetSocialGroupValue(thisGroup, 5);
+
+                float[] color = NativeEditor.GetNeighborhoodColor(thisNeighborhood);
+                RNumericUpDown.Value = (decimal)color[0];
+                GNumericUpDown.Value = (decimal)color[1];
+                BNumericUpDown.Value = (decimal)color[2];
+
+                ItemHelpers.FillPeopleNeeds(mPeopleNeeds.Rows, thisNeighborhood);
+                ItemHelpers.FillResourcePrices(mResourcePrices.Rows, thisNeighborhood);
+                mUpdateInProgress = false;
+            }
+        }
+
+        /// <summary>
+        /// The new city is selected once the list is reloaded, which loads its values.
+        /// </summary>
+        public void CreateNewCity(string inCityName)
+        {
+            NativeEditor.CreateCity(inCityName);
+            Init();
+            mCities.Text = inCityName;
+        }
+
+        unsafe public void CreateNewNeighborhood(string inNeighborhood)
+        {
+            Guild3.City* thisCity = NativeEditor.GetCity(mCities.Text);
+            if (thisCity != null)
+            {
+                NativeEditor.CreateNeighborhood(thisCity, inNeighborhood);
+                UpdateCity(mCities.SelectedIndex);
+                mNeighborhoods.Text = inNeighborhood;
+            }
+        }
+
+        unsafe public void RenameCity(string inOldName, string inNewName)
+        {
+            Guild3.City* thisCity = NativeEditor.GetCity(inOldName);
+            if (thisCity != null)
+                NativeEditor.RenameCity(thisCity, inNewName);
+        }
+
+        unsafe public void RenameNeighborhood(string inOldName, string inNewName)
+        {
+            Guild3.Neighborhood* thisNeighborhood = NativeEditor.GetNeighborhood(mCities.Text, inOldName);
+            if (thisNeighborhood != null)
+                NativeEditor.RenameNeighborhood(thisNeighborhood, inNewName);
+        }
+
+        unsafe public void UpdatePeople(string inNeed, float inPoor, float inMiddle, float inRich)
+        {
+            Guild3.Neighborhood* thisNeighborhood = NativeEditor.GetNeighborhood(mCities.Text, mNeighborhoods.Text);
+            if (thisNeighborhood != null)
+            {
+                NativeEditor.SetPeopleNeeds(thisNeighborhood, inNeed, inPoor, inMiddle, inRich);
+            }
+        }
+
+        unsafe public void UpdateResourcePrice(string inCategory, float inPrice)
+        {
+            Guild3.Neighborhood* thisNeighborhood = NativeEditor.GetNeighborhood(mCities.Text, mNeighborhoods.Text);
+            if (thisNeighborhood != null)
+            {
+                NativeEditor.SetResourcePrice(thisNeighborhood, inCategory, inPrice);
+            }
+        }
+
+        unsafe public void UpdateNeighborhoodColor()
+        {
+            Guild3.Neighborhood* thisNeighborhood = NativeEditor.GetNeighborhood(mCities.Text, mNeighborhoods.Text);
+            if (thisNeighborhood != null)
+            {
+                NativeEditor.SetNeighborhoodColor(thisNeighborhood, Convert.ToSingle(RNumericUpDown.Value),
+                                                  Convert.ToSingle(GNumericUpDown.Value), Convert.ToSingle(BNumericUpDown.Value));
+            }
+        }
+
+        /// <summary>
         /// The city is looked up by its displayed name. If no city has that name, nothing is
         /// deleted, but the view is still reloaded.
         /// </summary>
@@ -51,12 +169,9 @@ namespace Guild3EditorInterface
             if (thisNeighborhood != null)
                 NativeEditor.DeleteNeighborhoodWrapper(NativeEditor.GetGame(), thisNeighborhood);
             int currentIndex = mCities.SelectedIndex;
-            // Selecting index 0 and then the saved index forces SelectedIndexChanged to fire,
-            // which rebuilds the neighborhood list after a deletion. If the current index is
-            // already 0, neither assignment changes the index, so no event fires and the list is
-            // not rebuilt.
-            mCities.SelectedIndex = 0;
-            mCities.SelectedIndex = currentIndex;
+            // The neighborhood list is rebuilt from the city after a deletion, whichever city is
+            // selected.
+            UpdateCity(currentIndex);
         }
 
         unsafe public void UpdatePeople(int inPoor, int inMiddle, int inRich)

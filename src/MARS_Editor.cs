@@ -71,7 +71,15 @@ namespace Guild3EditorInterface
             mExclusionList = inList;
         }
 
-        public string ObjectName { get; set; }
+        /// <summary>
+        /// The name in the text box, so that a name set by the caller (a rename) shows when the
+        /// dialog opens.
+        /// </summary>
+        public string ObjectName
+        {
+            get { return mObjectName.Text; }
+            set { mObjectName.Text = value; }
+        }
 
         public System.Windows.Forms.ComboBox.ObjectCollection mExclusionList;
 
@@ -427,6 +435,11 @@ public partial class G3ObjectClass : System.ComponentModel.ICustomTypeDescriptor
     public virtual PropertyDescriptorCollection GetProperties()
     {
         return TypeDescriptor.GetProperties(this, true);
+    }
+
+    public virtual PropertyDescriptorCollection GetProperties(Attribute[] attributes)
+    {
+        return TypeDescriptor.GetProperties(this, attributes, true);
     }
 
     /// <summary>

@@ -259,6 +259,7 @@ namespace Guild3EditorInterface
             mMiniMapBitmap = new Bitmap(mMiniMap.Width, mMiniMap.Height);
             System.Drawing.Graphics minigfx = Graphics.FromImage(mMiniMapBitmap);
             minigfx.FillRectangle(Brushes.Red, 0, 0, mMiniMap.Width, mMiniMap.Height);
+            mMiniMap.Image = mMiniMapBitmap;
 
             mWorldInspector = new WorldInspector();
             mWorldInspector.Dock = DockStyle.Fill;
@@ -700,6 +701,202 @@ namespace Guild3EditorInterface
 
             mSoundStuffPanel.Init(inActor);
             mSoundStuffPanel.Show();
+        }
+
+        public unsafe void EditActor(gfc.G3Actor* inActor)
+        {
+            HideAllPanels();
+
+            InitActorPanel();
+            mActorPanel.Init(inActor);
+            mActorPanel.Show();
+        }
+
+        public unsafe void EditStreet(gfc.Street* inStreet)
+        {
+            HideAllPanels();
+
+            mStreetSelectionPanel.Init(inStreet);
+            mStreetSelectionPanel.Show();
+        }
+
+        /// <summary>
+        /// Called by the editor thread on every iteration. The game loads its world on its own, so the
+        /// editor picks it up on the first iteration that finds it and only then enables its tools.
+        /// </summary>
+        public unsafe void OnIterate()
+        {
+            if (mActiveWorld == null)
+            {
+                mActiveWorld = G3EditorManager_GetGameWorld(mEditorManager);
+                if (mActiveWorld != null)
+                {
+                    EnableAllTools(true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A wheel message goes to the focused window, not to the window under the cursor. One whose
+        /// cursor (screen coordinates in lParam) is over the render window is sent there instead and
+        /// dropped here; every other message passes.
+        /// </summary>
+        bool IMessageFilter.PreFilterMessage(ref Message m)
+        {
+            if (m.Msg == 0x020A && m.HWnd != mRenderWindow.Handle)
+            {
+                long lParam = m.LParam.ToInt64();
+                Point cursor = new Point((short)(lParam & 0xFFFF), (short)((lParam >> 16) & 0xFFFF));
+                if (mRenderWindow.RectangleToScreen(mRenderWindow.ClientRectangle).Contains(cursor))
+                {
+                    Imports.SendMessage(mRenderWindow.Handle, m.Msg, m.WParam, m.LParam);
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        private unsafe void OnMouseMoveEvent(object sender, MouseEventArgs e)
+        {
+            mLastMousePositionX = e.X;
+            mLastMousePositionY = e.Y;
+            G3EditorManager_MouseEvent(mEditorManager, "Move", e.X, e.Y, (int)e.Button, e.Delta);
+        }
+
+        private unsafe void OnMouseDownEvent(object sender, MouseEventArgs e)
+        {
+            G3EditorManager_MouseEvent(mEditorManager, "Down", e.X, e.Y, (int)e.Button, e.Delta);
+        }
+
+        private unsafe void OnMouseUpEvent(object sender, MouseEventArgs e)
+        {
+            G3EditorManager_MouseEvent(mEditorManager, "Up", e.X, e.Y, (int)e.Button, e.Delta);
+        }
+
+        private unsafe void OnMouseClickEvent(object sender, MouseEventArgs e)
+        {
+            G3EditorManager_MouseEvent(mEditorManager, "Click", e.X, e.Y, (int)e.Button, e.Delta);
+        }
+
+        private unsafe void OnMouseWheelEvent(object sender, MouseEventArgs e)
+        {
+            G3EditorManager_MouseEvent(mEditorManager, "Wheel", e.X, e.Y, (int)e.Button, e.Delta);
+        }
+
+        /// <summary>
+        /// The clicked picture box becomes the selected brush, and the engine gets the file name at the
+        /// same index.
+        /// </summary>
+        private unsafe void Brush_Click(object sender, EventArgs e)
+        {
+            int index = mBrushImageList.IndexOf((PictureBox)sender);
+            mSelectedBrushPicture.Image = mBrushImageList[index].Image;
+            G3EditorManager_SetBrushImage(mEditorManager, mBrushImageListFileName[index]);
+        }
+
+        private unsafe void SetEngineBrush()
+        {
+            TBrushInfo info = mBrushInfo[mActiveBrush];
+            G3EditorManager_SetBrush(mEditorManager, mActiveBrush, info.mSize, info.mOpacity, info.mRotation);
+        }
+
+        private void mBrushAction_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            UpdateBrushData(mBrushAction.SelectedIndex);
+            SetEngineBrush();
+        }
+
+        // Each spinner stores only its own value, so that UpdateBrushData, which sets the three in turn,
+        // never writes one tool's values into another.
+        private void mBrushSize_ValueChanged(object sender, EventArgs e)
+        {
+            mBrushInfo[mActiveBrush].mSize = (int)mBrushSize.Value;
+            SetEngineBrush();
+        }
+
+        private void mBrushOpacity_ValueChanged(object sender, EventArgs e)
+        {
+            mBrushInfo[mActiveBrush].mOpacity = (int)mBrushOpacity.Value;
+            SetEngineBrush();
+        }
+
+        private void mBrushRotation_ValueChanged(object sender, EventArgs e)
+        {
+            mBrushInfo[mActiveBrush].mRotation = (int)mBrushRotation.Value;
+            SetEngineBrush();
+        }
+
+        private void toolStripButton2_Click(object sender, EventArgs e)
+        {
+            HideAllPanels();
+            mBrushsPanel.Show();
+            UpdateToolTip();
+        }
+
+        private void toolStripButton3_Click(object sender, EventArgs e)
+        {
+            HideAllPanels();
+            splitContainer1.SplitterDistance = 350;
+
+            mCityPanel.Init();
+            mCityPanel.Show();
+        }
+
+        private void toolStripButton4_Click(object sender, EventArgs e)
+        {
+            HideAllPanels();
+
+            mBuildingAddonPanel.Init();
+            mBuildingAddonPanel.Show();
+        }
+
+        private unsafe void Refresh_Click(object sender, EventArgs e)
+        {
+            mObjectList.Items.Clear();
+            for (int i = 0; i < mActiveWorld->GetObjectCount(); i++)
+            {
+                gfc.Object* gameObject = mActiveWorld->GetObject(i);
+                ListViewItem item = new ListViewItem(gameObject->GetName());
+                item.Tag = new ObjectTag(gameObject);
+                mObjectList.Items.Add(item);
+            }
+        }
+
+        private void mObjectList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ActivateAllObjectSelection();
+        }
+
+        private void mTETracker_Scroll(object sender, EventArgs e)
+        {
+            UpdateTAMonath(mTETracker.Value);
+            UpdateDateLabel();
+        }
+
+        private unsafe void loadPaintmapToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (openPaintMapDialog.ShowDialog(this) == DialogResult.OK)
+            {
+                ImportPaintMap importDialog = new ImportPaintMap();
+                if (importDialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    G3EditorManager_ImportPaintMap(mEditorManager, openPaintMapDialog.FileName, importDialog.Channel, importDialog.Power, importDialog.ClearOther);
+                }
+            }
+        }
+
+        private unsafe void fromMapToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (openWorldDialog.ShowDialog(this) == DialogResult.OK)
+            {
+                ImportDataDialog importDialog = new ImportDataDialog();
+                if (importDialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    G3EditorManager_ImportData(mEditorManager, openWorldDialog.FileName, importDialog.Items, importDialog.Skills, importDialog.SecretSocities,
+                                               importDialog.Families, importDialog.NobilityTitles, importDialog.BuildingAddons, importDialog.BuildingTemplates,
+                                               importDialog.LawSystem);
+                }
+            }
         }
 
         private void DisposeComponents()

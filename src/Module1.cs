@@ -1,15 +1,18 @@
 internal partial class Module1 {
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe gfc.G3World* GetEditorWorld(G3EditorManager* inManager);
+    // The handle of the render window, stored by InitEditorThread and returned by InitializeEditor.
+    internal static int na;
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe G3EditorManager* GetEditorManager();
+    internal static unsafe partial gfc.G3World* GetEditorWorld(G3EditorManager* inManager);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe float GetWorldDate(gfc.G3World* inWorld);
+    internal static unsafe partial G3EditorManager* GetEditorManager();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    internal static unsafe partial float GetWorldDate(gfc.G3World* inWorld);
 
     [System.STAThread]
     internal static void InitEditorThread() {

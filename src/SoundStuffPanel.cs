@@ -6,8 +6,6 @@ using System.Windows.Forms;
 
 using gfc;
 
-using Geometry;
-
 namespace Guild3EditorInterface
 {
     public partial class SoundStuffPanel : UserControl
@@ -253,6 +251,42 @@ namespace Guild3EditorInterface
             ((ISupportInitialize)this.MaxRadiusNumericUpDown).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
+        }
+
+        /// <summary>
+        /// Shows the actor's sound stuff: its name, the eight flags, the cues with the selected one,
+        /// and the two radii.
+        /// </summary>
+        public unsafe void Init(G3Actor* inActor)
+        {
+            mActor = inActor;
+            mSoundStuff = inActor->GetSoundStuff();
+            PropsNameLabel.Text = inActor->GetName();
+
+            WinterCheckBox.Checked = GetIsSeason(mSoundStuff, SoundStuffSeasons.G3SoundStuff_Season_Winter);
+            SpringCheckBox.Checked = GetIsSeason(mSoundStuff, SoundStuffSeasons.G3SoundStuff_Season_Spring);
+            SummerCheckBox.Checked = GetIsSeason(mSoundStuff, SoundStuffSeasons.G3SoundStuff_Season_Summer);
+            FallCheckBox.Checked = GetIsSeason(mSoundStuff, SoundStuffSeasons.G3SoundStuff_Season_Fall);
+            RainCheckBox.Checked = GetIsSeason(mSoundStuff, SoundStuffSeasons.G3SoundStuff_Season_Rain);
+            SnowCheckBox.Checked = GetIsSeason(mSoundStuff, SoundStuffSeasons.G3SoundStuff_Season_Snow);
+            DayCheckBox.Checked = GetIsSeason(mSoundStuff, SoundStuffSeasons.G3SoundStuff_Season_Day);
+            NightCheckBox.Checked = GetIsSeason(mSoundStuff, SoundStuffSeasons.G3SoundStuff_Season_Night);
+
+            int selectedCue = GetSelectedSoundCue(mSoundStuff);
+            ItemHelpers.FillSoundCues(SoundListBox.Items, mSoundStuff);
+            SoundListBox.SelectedIndex = selectedCue < SoundListBox.Items.Count ? selectedCue : -1;
+
+            MinRadiusNumericUpDown.Value = Convert.ToDecimal(GetSoundMinRadius(mSoundStuff));
+            MaxRadiusNumericUpDown.Value = Convert.ToDecimal(GetSoundMaxRadius(mSoundStuff));
+        }
+
+        unsafe void SoundListBox_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            // The selected cue is the one that Test plays.
+            if (SoundListBox.SelectedIndex >= 0)
+            {
+                SetSelectedSoundCue(mSoundStuff, SoundListBox.SelectedIndex);
+            }
         }
 
         unsafe void WinterCheckBox_CheckedChanged(object sender, System.EventArgs e)

@@ -14,6 +14,39 @@ public partial class StreetSelectionPanel : UserControl
         InitializeComponent();
     }
 
+    /// <summary>
+    /// Shows the street: its city and neighborhood, width (engine units / 100), type, speed and
+    /// big vehicles. The flag keeps the handlers from writing the values back; big vehicles are
+    /// locked by the same rules as the handlers apply.
+    /// </summary>
+    public unsafe void Init(gfc.Street* inStreet)
+    {
+        mCurrentStreet = inStreet;
+        mUpdateInProgress = true;
+        NativeEditor.RefreshCitiesView(mCities.Items);
+        mCities.SelectedIndex = mCities.Items.IndexOf(PropertyAccessors.GetStreetCity(inStreet));
+        ItemHelpers.FillNeighborhoods(mNeighborhoods.Items, mCities.SelectedIndex);
+        mNeighborhoods.SelectedIndex = mNeighborhoods.Items.IndexOf(PropertyAccessors.GetStreetNeighborhood(inStreet));
+        mWidth.Value = Convert.ToDecimal(gfc.Street.GetWidth(inStreet) / 100f);
+        mStreetType.SelectedIndex = gfc.Street.GetStreetType(inStreet);
+        mSpeedModifier.Value = Convert.ToDecimal(gfc.Street.GetSpeed(inStreet));
+        mBigVehicleCheckBox.Checked = PropertyAccessors.GetStreetBigVehicle(inStreet);
+        mBigVehicleCheckBox.Enabled = mStreetType.SelectedIndex != 1 && mWidth.Value > 2;
+        mUpdateInProgress = false;
+    }
+
+    /// <summary>
+    /// The street now belongs to that neighborhood of the selected city.
+    /// </summary>
+    public unsafe void SelectNeighborhood(int inNeighborhoodIndex)
+    {
+        Guild3.Neighborhood* ptrNeighborhood = NativeEditor.GetNeighborhood(mCities.Text, Convert.ToString(mNeighborhoods.Items[inNeighborhoodIndex]));
+        if (mCurrentStreet != null && ptrNeighborhood != null)
+        {
+            PropertyAccessors.SetStreetNeighborhood(mCurrentStreet, ptrNeighborhood);
+        }
+    }
+
     public void SelectCity(int inCityIndex)
     {
         // The flag stops the neighbourhood handler from firing on every item while the list is
@@ -34,7 +67,7 @@ public partial class StreetSelectionPanel : UserControl
             gfc.Street* ptrStreet = mCurrentStreet;
             // The spinner is limited to 1 through 10, and each step is 100 game units, so a width
             // of 4 is sent as 400.
-            gfc.Street_SetWidth(ptrStreet, inStreetSize * 100f);
+            gfc.Street.SetWidth(ptrStreet, inStreetSize * 100f);
         }
     }
 
@@ -43,7 +76,7 @@ public partial class StreetSelectionPanel : UserControl
         if (mCurrentStreet != null)
         {
             gfc.Street* ptrStreet = mCurrentStreet;
-            gfc.Street_SetType(ptrStreet, inStreetType);
+            gfc.Street.SetType(ptrStreet, inStreetType);
             // Type index 1 forbids large vehicles, so the checkbox is cleared and locked. Any
             // other type turns large vehicles on rather than keeping the previous setting.
             if (inStreetType == 1)
@@ -68,7 +101,7 @@ public partial class StreetSelectionPanel : UserControl
         if (mCurrentStreet != null)
         {
             gfc.Street* ptrStreet = mCurrentStreet;
-            gfc.Street_SetSpeed(ptrStreet, inSpeed);
+            gfc.Street.SetSpeed(ptrStreet, inSpeed);
         }
     }
 
