@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using GameStandIn;
@@ -14,22 +15,47 @@ public class StartTests
         return inCondition();
     }
 
+    /// <summary>
+    /// Runs in an application domain of its own: under Mono the Application.Exit that ends the
+    /// editor thread posts a quit message that would end the next modal dialog of the other tests.
+    /// </summary>
+    /// <summary>
+    /// Runs in an application domain of its own: under Mono the Application.Exit that ends the
+    /// editor thread posts a quit message that would end the next modal dialog of the other tests.
+    /// </summary>
     [Fact]
     public void TheGameStartsTheEditorOnItsWorldAndClosingItEndsIt()
+    {
+        AppDomain game = AppDomain.CreateDomain("game", null, AppDomain.CurrentDomain.SetupInformation);
+        try
+        {
+            game.DoCallBack(StartAndClose);
+            Assert.Equal(new[] { "handle", "running", "same handle", "tools enabled", "ended" }, (string[])game.GetData("seen"));
+        }
+        finally
+        {
+            AppDomain.Unload(game);
+        }
+    }
+
+    static void StartAndClose()
     {
         Environment.CurrentDirectory = Ui.Stubs;
         Game.Load("World.xml");
 
         int handle = Module1.InitializeEditor();
-
-        Assert.NotEqual(0, handle);
-        Assert.True(Module1.IsEditorRunning());
         MainWindow window = (MainWindow)Application.OpenForms[0];
-        Assert.Equal(handle, (int)window.Invoke(new Func<int>(window.GetRenderingHandle)));
-        Assert.True(Within(() => (bool)window.Invoke(new Func<bool>(() => Ui.Item(window, "toolStrip1", "toolStripButton2").Enabled))));
-
+        bool[] seen = {
+            handle != 0,
+            Module1.IsEditorRunning(),
+            handle == (int)window.Invoke(new Func<int>(window.GetRenderingHandle)),
+            Within(() => (bool)window.Invoke(new Func<bool>(() => Ui.Item(window, "toolStrip1", "toolStripButton2").Enabled))),
+            false };
         window.Invoke(new Action(window.Close));
-        Assert.True(Within(() => !Module1.IsEditorRunning()));
+        seen[4] = Within(() => !Module1.IsEditorRunning());
+
+        string[] names = { "handle", "running", "same handle", "tools enabled", "ended" };
+        AppDomain.CurrentDomain.SetData("seen", names.Where((name, i) => seen[i]).ToArray());
     }
 
     [Fact]

@@ -95,7 +95,7 @@ static class Ui
             inAction();
         }
         Assert.False(unexpected, "a dialog opened that the test did not expect");
-        Assert.Empty(answers);
+        Assert.True(answers.Count == 0, "unanswered; seen: " + string.Join(",", answered.Select(f => f.GetType().Name + ":" + f.Text)));
     }
 
     public static IEnumerable<Control> All(Control inRoot) => inRoot.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
