@@ -1,61 +1,14 @@
-using System.Windows.Forms;
-
 namespace Guild3EditorInterface
 {
-    public class CharacterPanel : UserControl
+    public class CharacterPanel : NamePanel
     {
-        protected MainWindow mMainWindow;
-
-        private Label label1;
-
-        private Label mNameLabel;
-
-        public CharacterPanel(MainWindow inMainWindow)
+        public CharacterPanel(MainWindow inMainWindow) : base(inMainWindow, "Character")
         {
-            mMainWindow = inMainWindow;
-            InitializeComponent();
         }
 
         public unsafe void Init(gfc.G3Character* inCharacter)
         {
             mNameLabel.Text = inCharacter->GetName();
-        }
-
-        private void InitializeComponent()
-        {
-            this.label1 = new System.Windows.Forms.Label();
-            this.mNameLabel = new System.Windows.Forms.Label();
-            this.SuspendLayout();
-            // 
-            // label1
-            // 
-            this.label1.BackColor = System.Drawing.Color.DimGray;
-            this.label1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.label1.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(350, 20);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Character";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // mNameLabel
-            // 
-            this.mNameLabel.ForeColor = System.Drawing.Color.Gainsboro;
-            this.mNameLabel.Location = new System.Drawing.Point(3, 30);
-            this.mNameLabel.Name = "mNameLabel";
-            this.mNameLabel.Size = new System.Drawing.Size(340, 20);
-            this.mNameLabel.TabIndex = 1;
-            this.mNameLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // CharacterPanel
-            // 
-            this.BackColor = System.Drawing.Color.Gray;
-            this.Controls.Add(this.mNameLabel);
-            this.Controls.Add(this.label1);
-            this.Name = "CharacterPanel";
-            this.Size = new System.Drawing.Size(350, 750);
-            this.ResumeLayout(false);
         }
     }
 }

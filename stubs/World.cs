@@ -1,5 +1,6 @@
-// Stands in for the game's native engine: the game's world kept in plain managed objects and read
-// from a small XML file (World.xml beside this file). It is not the game's own code.
+// Stands in for the game's native engine and for the game's start: the game's world kept in plain
+// managed objects and read from a small XML file (World.xml beside this file), and a Main that opens
+// the editor on it as the game does. It is not the game's own code.
 using System;
 using System.Collections.Generic;
 using System.IO;

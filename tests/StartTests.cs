@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -88,6 +89,43 @@ public class StartTests
             window.mWorldInspector.Inspect(church);
 
             Assert.Same(church, Ui.Find<PropertyGrid>(window.mWorldInspector, "mPropertyGrid").SelectedObject);
+        }
+    }
+
+    static bool GameThreadFree()
+    {
+        bool free = false;
+        Thread game = new Thread(() =>
+        {
+            free = Monitor.TryEnter(Game.Lock);
+            if (free)
+                Monitor.Exit(Game.Lock);
+        });
+        game.Start();
+        game.Join();
+        return free;
+    }
+
+    [Fact]
+    public void ThePublicCallsTheGameMakesLockCropAndEnable()
+    {
+        using (MainWindow window = Ui.Open())
+        {
+            window.LockGameThread();
+            Assert.False(GameThreadFree());
+            window.UnlockGameThread();
+            Assert.True(GameThreadFree());
+
+            Bitmap sheet = new Bitmap(128, 128);
+            using (Graphics graphics = Graphics.FromImage(sheet))
+                graphics.FillRectangle(Brushes.Blue, 64, 32, 32, 32);
+            Bitmap tile = (Bitmap)window.CropMe(sheet, 6);
+            Assert.Equal(new Size(32, 32), tile.Size);
+            Assert.Equal(Color.Blue.ToArgb(), tile.GetPixel(16, 16).ToArgb());
+
+            window.EnableAllTools(false);
+            Assert.False(Ui.Item(window, "toolStrip1", "toolStripButton2").Enabled);
+            Assert.False(Ui.Find<Panel>(window, "mRightPanel").Enabled);
         }
     }
 }
