@@ -283,12 +283,7 @@ public static unsafe class NativeEditor
 
     public static gfc.G3World* GetGame() => Handles.Of<gfc.G3World>(Game.World);
 
-    public static void RefreshCitiesView(IList inItems)
-    {
-        inItems.Clear();
-        foreach (CityData city in Game.World.Cities)
-            inItems.Add(city.Name);
-    }
+    public static void RefreshCitiesView(IList inItems) => ItemHelpers.Fill(inItems, Game.World.Cities.Select(c => c.Name));
 
     public static Guild3.City* GetCity(string inName) => Handles.Of<Guild3.City>(Game.World.Cities.Find(c => c.Name == inName));
 
@@ -407,7 +402,7 @@ public static unsafe class PropertyAccessors
 /// </summary>
 public static unsafe class ItemHelpers
 {
-    static void Fill(IList inItems, IEnumerable<string> inNames)
+    internal static void Fill(IList inItems, IEnumerable<string> inNames)
     {
         inItems.Clear();
         foreach (string name in inNames)

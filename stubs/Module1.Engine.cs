@@ -1,13 +1,10 @@
 // Stands in for the game's native engine: the functions that the native build compiled into
 // Module1, written over the plain managed world of World.cs. It is not the game's own code.
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 using GameStandIn;
 
 internal partial class Module1
 {
-    static readonly Dictionary<string, System.IntPtr> sNames = new Dictionary<string, System.IntPtr>();
-
     internal static unsafe partial gfc.G3World* GetEditorWorld(G3EditorManager* inManager) => G3EditorManager_GetGameWorld(inManager);
 
     internal static unsafe partial G3EditorManager* GetEditorManager() => MyEditorManager;
@@ -23,18 +20,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe string byg(gfc.Property* inProperty) => Handles.Get<string>(inProperty);
 
-    internal static unsafe char* art(string inName)
-    {
-        lock (sNames)
-        {
-            if (!sNames.TryGetValue(inName, out System.IntPtr text))
-            {
-                text = Marshal.StringToHGlobalUni(inName);
-                sNames.Add(inName, text);
-            }
-            return (char*)text;
-        }
-    }
+    internal static unsafe char* art(string inName) => Handles.Unicode(inName);
 
     static unsafe BonusableData Bonusable(gfc.GBonusable* inBonus) => Handles.Get<BonusableData>(inBonus);
 

@@ -151,6 +151,7 @@ namespace GameStandIn
         static readonly List<object> sObjects = new List<object>();
         static readonly Dictionary<object, IntPtr> sPointers = new Dictionary<object, IntPtr>();
         static readonly Dictionary<string, IntPtr> sAnsi = new Dictionary<string, IntPtr>();
+        static readonly Dictionary<string, IntPtr> sUnicode = new Dictionary<string, IntPtr>();
 
         public static T* Of<T>(object inObject) where T : unmanaged
         {
@@ -169,13 +170,8 @@ namespace GameStandIn
             }
         }
 
-        public static TData Get<TData>(void* inPointer) where TData : class
-        {
-            if (inPointer == null)
-                return null;
-            lock (sObjects)
-                return (TData)sObjects[*(int*)inPointer];
-        }
+        public static TData Get<TData>(void* inPointer) where TData : class =>
+            inPointer == null ? null : At<TData>(*(int*)inPointer);
 
         public static TData At<TData>(int inIndex) where TData : class
         {
@@ -186,16 +182,23 @@ namespace GameStandIn
         /// <summary>
         /// An ANSI copy of the text that stays valid, as the engine's own strings do.
         /// </summary>
-        public static sbyte* Ansi(string inText)
+        public static sbyte* Ansi(string inText) => (sbyte*)Kept(sAnsi, inText, Marshal.StringToHGlobalAnsi);
+
+        /// <summary>
+        /// A UTF-16 copy of the text that stays valid, as the engine's own strings do.
+        /// </summary>
+        public static char* Unicode(string inText) => (char*)Kept(sUnicode, inText, Marshal.StringToHGlobalUni);
+
+        static IntPtr Kept(Dictionary<string, IntPtr> inCopies, string inText, Func<string, IntPtr> inCopy)
         {
-            lock (sAnsi)
+            lock (inCopies)
             {
-                if (!sAnsi.TryGetValue(inText, out IntPtr text))
+                if (!inCopies.TryGetValue(inText, out IntPtr text))
                 {
-                    text = Marshal.StringToHGlobalAnsi(inText);
-                    sAnsi.Add(inText, text);
+                    text = inCopy(inText);
+                    inCopies.Add(inText, text);
                 }
-                return (sbyte*)text;
+                return text;
             }
         }
     }
