@@ -55,8 +55,9 @@ public partial class BuildingAddons : UserControl
     }
 
     /// <summary>
-    /// Shows the levels of the current addon with their costs and selects the engine's selected
-    /// level. The guard keeps the selection from being written back.
+    /// Shows the levels of the current addon with their costs and makes the engine's selected
+    /// level the grid's current row, its only selected one. The guard keeps the selection from
+    /// being written back.
     /// </summary>
     public unsafe void UpdateLevels()
     {
@@ -65,7 +66,7 @@ public partial class BuildingAddons : UserControl
         int selectedLevel = PropertyAccessors.GetBuildingAddonLevel(mCurrentAddon);
         if (selectedLevel >= 0 && selectedLevel < mAddonLevels.Rows.Count)
         {
-            mAddonLevels.Rows[selectedLevel].Selected = true;
+            mAddonLevels.CurrentCell = mAddonLevels.Rows[selectedLevel].Cells[0];
         }
         mUpdateInProgress = false;
     }

@@ -846,8 +846,8 @@ namespace Guild3EditorInterface
         {
             HideAllPanels();
 
-            mBuildingAddonPanel.Init();
             mBuildingAddonPanel.Show();
+            mBuildingAddonPanel.Init();
         }
 
         private unsafe void Refresh_Click(object sender, EventArgs e)

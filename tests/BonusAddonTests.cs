@@ -102,9 +102,12 @@ public class BonusAddonTests
             Assert.True(addons.Visible);
             Assert.Equal(new[] { "Cellar", "Workshop" }, Ui.Find<ComboBox>(addons, "mAddonsList").Items.Cast<string>());
             Assert.Equal(new[] { "Small cellar:200", "Large cellar:450" }, levels.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + ":" + r.Cells[1].Value));
-
-            levels.Rows[1].Selected = true;
+            // Opening the panel shows the engine's level and writes nothing back.
             Assert.Equal(1, Game.World.Addons[0].SelectedLevel);
+            Assert.Equal(new[] { 1 }, levels.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+
+            levels.Rows[0].Selected = true;
+            Assert.Equal(0, Game.World.Addons[0].SelectedLevel);
         }
     }
 
@@ -117,12 +120,16 @@ public class BonusAddonTests
             BuildingAddons addons = window.mBuildingAddonPanel;
             DataGridView levels = Ui.Find<DataGridView>(addons, "mAddonLevels");
 
-            Ui.Find<ComboBox>(addons, "mAddonsList").Text = "Workshop";
-            Assert.Equal(1, Game.World.Addons[1].SelectedLevel);
-            Assert.True(levels.Rows[1].Selected);
+            ComboBox list = Ui.Find<ComboBox>(addons, "mAddonsList");
+            list.Text = "Workshop";
+            Assert.Equal(2, Game.World.Addons[1].SelectedLevel);
+            Assert.Equal(new[] { 2 }, levels.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+            list.Text = "Cellar";
+            Assert.Equal(1, Game.World.Addons[0].SelectedLevel);
+            Assert.Equal(new[] { 1 }, levels.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
 
             addons.SelectAddon("Stable");
-            Assert.Equal(new[] { "Bench", "Forge", "Foundry" }, levels.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+            Assert.Equal(new[] { "Small cellar", "Large cellar" }, levels.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
         }
     }
 }
