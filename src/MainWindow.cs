@@ -760,6 +760,10 @@ namespace Guild3EditorInterface
         {
             mLastMousePositionX = e.X;
             mLastMousePositionY = e.Y;
+            if (mSendFocusOnRenderingWindow)
+            {
+                mRenderWindow.Focus();
+            }
             G3EditorManager_MouseEvent(mEditorManager, "Move", e.X, e.Y, (int)e.Button, e.Delta);
         }
 

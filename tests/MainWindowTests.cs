@@ -72,6 +72,11 @@ public class MainWindowTests
     {
         using (MainWindow window = Ui.Open())
         {
+            // A move over the render window takes the focus from another control, so the wheel reaches it.
+            Ui.Find<ListView>(window, "mObjectList").Focus();
+            Ui.Raise(window.mRenderWindow, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0));
+            Assert.True(window.mRenderWindow.Focused);
+
             foreach (string mouseEvent in new[] { "Down", "Move", "Up", "Click" })
             {
                 Ui.Raise(window.mRenderWindow, "OnMouse" + mouseEvent, new MouseEventArgs(MouseButtons.Left, 1, 30, 40, 0));
