@@ -659,10 +659,16 @@ namespace Guild3EditorInterface {
             if (((this.mUpdateInProgress == false) 
                         && ((e.RowIndex >= 0) 
                         && (e.ColumnIndex == 1)))) {
-                // Convert.ToSingle throws FormatException on text that is not a number, and the
-                // exception escapes this handler. A cleared cell gives null, which converts to 0.
-                float BonusValue = System.Convert.ToSingle(this.mBonuses.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-                this.SetBonusValue(e.RowIndex, BonusValue);
+                // Text that is not a number is rejected: nothing is written, and the grids are
+                // refilled from the engine once the edit has ended. A cleared cell gives null,
+                // which converts to 0.
+                try {
+                    float BonusValue = System.Convert.ToSingle(this.mBonuses.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                    this.SetBonusValue(e.RowIndex, BonusValue);
+                }
+                catch (System.FormatException) {
+                    this.BeginInvoke(new System.Windows.Forms.MethodInvoker(this.FillGrids));
+                }
             }
         }
 
@@ -671,9 +677,14 @@ namespace Guild3EditorInterface {
                         && ((e.RowIndex >= 0) 
                         && (e.ColumnIndex == 1)))) {
                 // Same rules as the bonus value, but the level is converted to an int, so "2.5"
-                // throws instead of rounding.
-                int BonusValue = System.Convert.ToInt32(this.mBusinesses.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-                this.SetBusinessLevel(e.RowIndex, BonusValue);
+                // is rejected instead of rounded.
+                try {
+                    int BonusValue = System.Convert.ToInt32(this.mBusinesses.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                    this.SetBusinessLevel(e.RowIndex, BonusValue);
+                }
+                catch (System.FormatException) {
+                    this.BeginInvoke(new System.Windows.Forms.MethodInvoker(this.FillGrids));
+                }
             }
         }
     }

@@ -363,13 +363,21 @@ namespace Guild3EditorInterface
         {
             // Edits are read from the first selected row. FullRowSelect with MultiSelect off gives
             // at most one selected row. Column 0 holds the need name and columns 1 to 3 hold Poor,
-            // Middle and Rich.
+            // Middle and Rich. Text that is not a number is rejected: nothing is written, and the
+            // neighborhood is shown again from the engine once the edit has ended.
             if (mUpdateInProgress == false && mPeopleNeeds.SelectedRows.Count > 0)
             {
-                float Rich = Convert.ToSingle(mPeopleNeeds.SelectedRows[0].Cells[3].Value);
-                float Poor = Convert.ToSingle(mPeopleNeeds.SelectedRows[0].Cells[1].Value);
-                float Middle = Convert.ToSingle(mPeopleNeeds.SelectedRows[0].Cells[2].Value);
-                UpdatePeople(Convert.ToString(mPeopleNeeds.SelectedRows[0].Cells[0].Value), Poor, Middle, Rich);
+                try
+                {
+                    float Rich = Convert.ToSingle(mPeopleNeeds.SelectedRows[0].Cells[3].Value);
+                    float Poor = Convert.ToSingle(mPeopleNeeds.SelectedRows[0].Cells[1].Value);
+                    float Middle = Convert.ToSingle(mPeopleNeeds.SelectedRows[0].Cells[2].Value);
+                    UpdatePeople(Convert.ToString(mPeopleNeeds.SelectedRows[0].Cells[0].Value), Poor, Middle, Rich);
+                }
+                catch (FormatException)
+                {
+                    BeginInvoke(new MethodInvoker(() => UpdateNeighborhood(mNeighborhoods.Text)));
+                }
             }
         }
 
@@ -414,9 +422,17 @@ namespace Guild3EditorInterface
         {
             if (mUpdateInProgress == false && mResourcePrices.SelectedRows.Count > 0)
             {
-                // Column 0 is the read-only category name and column 1 is the price.
-                float price = Convert.ToSingle(mResourcePrices.SelectedRows[0].Cells[1].Value);
-                UpdateResourcePrice(Convert.ToString(mResourcePrices.SelectedRows[0].Cells[0].Value), price);
+                // Column 0 is the read-only category name and column 1 is the price, rejected as
+                // the needs are.
+                try
+                {
+                    float price = Convert.ToSingle(mResourcePrices.SelectedRows[0].Cells[1].Value);
+                    UpdateResourcePrice(Convert.ToString(mResourcePrices.SelectedRows[0].Cells[0].Value), price);
+                }
+                catch (FormatException)
+                {
+                    BeginInvoke(new MethodInvoker(() => UpdateNeighborhood(mNeighborhoods.Text)));
+                }
             }
         }
 

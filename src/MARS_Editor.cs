@@ -268,7 +268,7 @@ namespace Guild3EditorInterface
         return new System.ComponentModel.TypeConverter.StandardValuesCollection(collection);
     }
 
-    private Dictionary<int, string> mStrings;
+    private Dictionary<int, string> mStrings = new Dictionary<int, string>();
 }
 
 

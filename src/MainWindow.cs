@@ -259,6 +259,7 @@ namespace Guild3EditorInterface
             mMiniMapBitmap = new Bitmap(mMiniMap.Width, mMiniMap.Height);
             System.Drawing.Graphics minigfx = Graphics.FromImage(mMiniMapBitmap);
             minigfx.FillRectangle(Brushes.Red, 0, 0, mMiniMap.Width, mMiniMap.Height);
+            minigfx.Dispose();
             mMiniMap.Image = mMiniMapBitmap;
 
             mWorldInspector = new WorldInspector();
@@ -318,8 +319,9 @@ namespace Guild3EditorInterface
             {
                 foreach (FileInfo fi in di.GetFiles("*.png"))
                 {
-                    // Image.FromFile keeps the file locked and never returns null; it throws on an
-                    // unreadable file. An undecodable PNG here therefore stops the constructor.
+                    // Image.FromFile keeps the file locked until the image is disposed and never
+                    // returns null; it throws on an unreadable file. An undecodable PNG here
+                    // therefore stops the constructor.
                     Image loaded = Image.FromFile(fi.FullName);
                     if (loaded != null)
                     {
@@ -329,6 +331,7 @@ namespace Guild3EditorInterface
                         // The loaded image is copied into a new Bitmap, and the picture box uses
                         // that copy.
                         Bitmap image = new Bitmap(loaded, loaded.Width, loaded.Height);
+                        loaded.Dispose();
 
                         // create the picture box
                         PictureBox pb = new PictureBox();
@@ -592,7 +595,9 @@ namespace Guild3EditorInterface
             Rectangle cropBounds = new Rectangle((inIndex % 4) * 32, (inIndex / 4) * 32, 32, 32);
 
             // Crop the image.
-            return src.Clone(cropBounds, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            System.Drawing.Image cropped = src.Clone(cropBounds, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            src.Dispose();
+            return cropped;
         }
 
         private unsafe void InitActorPanel()

@@ -124,10 +124,10 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The fraction of the date is read as part of a year and divided by one twelfth, giving 0 to
-    /// 11. For example, 1402.5 has fraction 0.5, and 0.5 / 0.0833 gives month 6.
+    /// The fraction of the date is read as part of a year and multiplied by twelve, giving 0 to
+    /// 11. For example, 1402.5 has fraction 0.5, and 0.5 * 12 gives month 6.
     /// </summary>
     internal static int GetMonthFromDate(float inDate) {
-        return (int)((inDate - (int)inDate) / 0.0833333358168602);
+        return (int)((inDate - (int)inDate) * 12);
     }
 }

@@ -129,6 +129,7 @@ public partial class StreetSelectionPanel : UserControl
         if (!mUpdateInProgress)
         {
             decimal num2 = num;
+            mUpdateInProgress = true;
             if (mWidth.Value <= num2)
             {
                 mBigVehicleCheckBox.Enabled = false;
@@ -141,9 +142,10 @@ public partial class StreetSelectionPanel : UserControl
                 mBigVehicleCheckBox.Enabled = true;
                 mBigVehicleCheckBox.Checked = checked2;
             }
+            mUpdateInProgress = false;
 
-            // The width is written only after the checkbox is updated. Changing the checkbox also
-            // raises its own handler, which writes the flag back to the street.
+            // The width is written only after the checkbox is updated. The flag keeps the
+            // checkbox's own handler from writing it back to the street.
             decimal num3 = mWidth.Value;
             SetStreetWidth(Convert.ToInt32(num3));
         }

@@ -131,8 +131,11 @@ public class ActorSoundStreetTests
             Assert.Equal(new[] { true, true, true }, new[] { bigVehicles.Checked, bigVehicles.Enabled, HarbourRoad.BigVehicle });
 
             Ui.Find<NumericUpDown>(panel, "mWidth").Value = 2;
-            Assert.False(bigVehicles.Enabled);
-            Assert.False(bigVehicles.Checked);
+            Assert.Equal(new[] { false, false, true }, new[] { bigVehicles.Checked, bigVehicles.Enabled, HarbourRoad.BigVehicle });
+
+            // The street keeps its flag, which shows again once the street is wide enough.
+            Ui.Find<NumericUpDown>(panel, "mWidth").Value = 3;
+            Assert.Equal(new[] { true, true, true }, new[] { bigVehicles.Checked, bigVehicles.Enabled, HarbourRoad.BigVehicle });
         }
     }
 

@@ -50,6 +50,10 @@ public class BonusAddonTests
 
             Add(bonus, "mBonusesType", "mBonusAction", "Favour");
             bonuses.Rows[2].Cells[1].Value = "3.5";
+            // Text that is not a number is rejected, and the cell shows the engine's value again.
+            bonuses.Rows[2].Cells[1].Value = "lots";
+            Application.DoEvents();
+            Assert.Equal(3.5f, bonuses.Rows[2].Cells[1].Value);
             Ui.DeleteRow(bonuses, 0);
 
             Assert.Equal(new[] { "Income:10", "Favour:3.5" }, GuildHall.Bonuses.Select(b => b.Name + ":" + b.Value));
@@ -66,6 +70,9 @@ public class BonusAddonTests
 
             Add(bonus, "mBusinessList", "mAddBusiness", "Tavern");
             businesses.Rows[0].Cells[1].Value = "3";
+            businesses.Rows[0].Cells[1].Value = "2.5";
+            Application.DoEvents();
+            Assert.Equal(3, businesses.Rows[0].Cells[1].Value);
             Ui.DeleteRow(businesses, 1);
 
             Assert.Equal(new[] { "Bakery:3", "Tavern:0" }, GuildHall.Businesses.Select(b => b.Name + ":" + b.Level));

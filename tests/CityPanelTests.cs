@@ -168,6 +168,11 @@ public class CityPanelTests
             needs.Rows[1].Cells[2].Value = 7f;
             prices.Rows[0].Selected = true;
             prices.Rows[0].Cells[1].Value = 20f;
+            // Text that is not a number is rejected, and the cells show the engine's values again.
+            needs.Rows[1].Cells[2].Value = "many";
+            prices.Rows[0].Cells[1].Value = "cheap";
+            Application.DoEvents();
+            Assert.Equal(new object[] { 7f, 20f }, new[] { needs.Rows[1].Cells[2].Value, prices.Rows[0].Cells[1].Value });
 
             Assert.Equal(20, City("Hamburg").Guards);
             Assert.Equal(new object[] { 55, 320, 0.07f, false, false, 2, -30f, 0.5f, 7f, 20f },

@@ -141,6 +141,7 @@ public class MainWindowTests
 
             Assert.Equal(3, Game.World.Month);
             Assert.Equal("April 1402", Ui.Find<Label>(window, "mTECurrentDate").Text);
+            Assert.Equal(6, Module1.GetMonthFromDate(1402.5f));
             Assert.Same(window.mMiniMapBitmap, Ui.Find<PictureBox>(window, "mMiniMap").Image);
         }
     }
