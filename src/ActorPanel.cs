@@ -16,9 +16,8 @@ namespace Guild3EditorInterface {
         }
 
         private void ReleaseComponents() {
-            IContainer container = this.components;
-            if (container != null) {
-                container.Dispose();
+            if (this.components != null) {
+                this.components.Dispose();
             }
         }
 
@@ -203,14 +202,12 @@ namespace Guild3EditorInterface {
         public unsafe void UpdateAnimalData() {
             G3Animal* pG3Animal = this.mCurrentActor->GetAnimal();
             if (pG3Animal != null) {
-                decimal num = this.mMaxRoamingDistanceNumericUpDown.Value;
                 // Convert.ToSingle on a one-decimal value can lose precision; the spinner maximum
                 // of 100000 stays within float range.
-                pG3Animal->SetMaxRoamingDistance(Convert.ToSingle(num));
+                pG3Animal->SetMaxRoamingDistance(Convert.ToSingle(this.mMaxRoamingDistanceNumericUpDown.Value));
                 // The divisor spinner has a minimum of 1, so zero never reaches
                 // SetRoamingDivFactor from this panel.
-                num = this.mRoamingDivFactorNumericUpDown.Value;
-                pG3Animal->SetRoamingDivFactor(Convert.ToSingle(num));
+                pG3Animal->SetRoamingDivFactor(Convert.ToSingle(this.mRoamingDivFactorNumericUpDown.Value));
                 // Runs only after both values are stored, so the refreshed selection shows the new
                 // roaming settings.
                 this.mSelectTool->UpdateSelection();

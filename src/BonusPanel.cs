@@ -213,10 +213,8 @@ namespace Guild3EditorInterface {
         }
 
         private void ReleaseComponents() {
-            System.ComponentModel.Container components = this.components;
-
-            if ((components != null)) {
-                components.Dispose();
+            if ((this.components != null)) {
+                this.components.Dispose();
             }
         }
 
@@ -679,8 +677,8 @@ namespace Guild3EditorInterface {
                 // Same rules as the bonus value, but the level is converted to an int, so "2.5"
                 // is rejected instead of rounded.
                 try {
-                    int BonusValue = System.Convert.ToInt32(this.mBusinesses.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-                    this.SetBusinessLevel(e.RowIndex, BonusValue);
+                    int BusinessLevel = System.Convert.ToInt32(this.mBusinesses.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                    this.SetBusinessLevel(e.RowIndex, BusinessLevel);
                 }
                 catch (System.FormatException) {
                     this.BeginInvoke(new System.Windows.Forms.MethodInvoker(this.FillGrids));

@@ -404,8 +404,7 @@ namespace Guild3EditorInterface
         {
             if (mUpdateInProgress == false)
             {
-                int food = Convert.ToInt32(mAnnualFood.Value);
-                UpdateAnnualFood(food);
+                UpdateAnnualFood(Convert.ToInt32(mAnnualFood.Value));
             }
         }
 
@@ -413,8 +412,7 @@ namespace Guild3EditorInterface
         {
             if (mUpdateInProgress == false)
             {
-                int food = Convert.ToInt32(mAnnualPopulation.Value);
-                UpdatePopulationGrowth(food);
+                UpdatePopulationGrowth(Convert.ToInt32(mAnnualPopulation.Value));
             }
         }
 
@@ -482,8 +480,7 @@ namespace Guild3EditorInterface
         {
             if (mUpdateInProgress == false)
             {
-                decimal constructionValue = mNumericUpDownConstruction.Value;
-                SetValue(0, Convert.ToSingle(constructionValue));
+                SetValue(0, Convert.ToSingle(mNumericUpDownConstruction.Value));
             }
         }
 
@@ -491,8 +488,7 @@ namespace Guild3EditorInterface
         {
             if (mUpdateInProgress == false)
             {
-                decimal constructionValue = mNumericUpDownDestruction.Value;
-                SetValue(1, Convert.ToSingle(constructionValue));
+                SetValue(1, Convert.ToSingle(mNumericUpDownDestruction.Value));
             }
         }
 
@@ -500,8 +496,7 @@ namespace Guild3EditorInterface
         {
             if (mUpdateInProgress == false)
             {
-                decimal constructionValue = mNumericUpDownEgo.Value;
-                SetValue(2, Convert.ToSingle(constructionValue));
+                SetValue(2, Convert.ToSingle(mNumericUpDownEgo.Value));
             }
         }
 
@@ -509,8 +504,7 @@ namespace Guild3EditorInterface
         {
             if (mUpdateInProgress == false)
             {
-                decimal constructionValue = mNumericUpDownCommunity.Value;
-                SetValue(3, Convert.ToSingle(constructionValue));
+                SetValue(3, Convert.ToSingle(mNumericUpDownCommunity.Value));
             }
         }
 
@@ -518,8 +512,7 @@ namespace Guild3EditorInterface
         {
             if (mUpdateInProgress == false)
             {
-                decimal constructionValue = mNumericUpDownPower.Value;
-                SetValue(4, Convert.ToSingle(constructionValue));
+                SetValue(4, Convert.ToSingle(mNumericUpDownPower.Value));
             }
         }
 
@@ -527,8 +520,7 @@ namespace Guild3EditorInterface
         {
             if (mUpdateInProgress == false)
             {
-                decimal constructionValue = mNumericUpDownWealth.Value;
-                SetValue(5, Convert.ToSingle(constructionValue));
+                SetValue(5, Convert.ToSingle(mNumericUpDownWealth.Value));
             }
         }
         #endregion

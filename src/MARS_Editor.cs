@@ -243,7 +243,7 @@ namespace Guild3EditorInterface
         if (inDestType == typeof(string)) {
             int value = Convert.ToInt32(inValue);
 
-            if (mStrings.ContainsKey(value) == true)
+            if (mStrings.ContainsKey(value))
             {
                 return mStrings[value];
             }
@@ -263,9 +263,7 @@ namespace Guild3EditorInterface
     /// </summary>
     public override System.ComponentModel.TypeConverter.StandardValuesCollection GetStandardValues(ITypeDescriptorContext inContext)
     {
-        Dictionary<int, string>.KeyCollection keyCollection = mStrings.Keys;
-        System.Collections.ICollection collection = (System.Collections.ICollection)keyCollection;
-        return new System.ComponentModel.TypeConverter.StandardValuesCollection(collection);
+        return new System.ComponentModel.TypeConverter.StandardValuesCollection(mStrings.Keys);
     }
 
     private Dictionary<int, string> mStrings = new Dictionary<int, string>();

@@ -325,9 +325,6 @@ namespace Guild3EditorInterface
                     Image loaded = Image.FromFile(fi.FullName);
                     if (loaded != null)
                     {
-                        int width = loaded.Width;
-                        int height = loaded.Height;
-
                         // The loaded image is copied into a new Bitmap, and the picture box uses
                         // that copy.
                         Bitmap image = new Bitmap(loaded, loaded.Width, loaded.Height);
@@ -345,11 +342,9 @@ namespace Guild3EditorInterface
                         mBrushPanel.Controls.Add(pb);
 
                         // add the resulting image to the list
-                        String stringy = "Media/G3Terrain/Brushes/";
-                        stringy = stringy + fi.Name;
                         // The file names are added in the same order as mBrushImageList, so an
                         // index into one list matches the same brush in the other.
-                        mBrushImageListFileName.Add(stringy);
+                        mBrushImageListFileName.Add("Media/G3Terrain/Brushes/" + fi.Name);
                     }
                 }
             }
@@ -457,18 +452,15 @@ namespace Guild3EditorInterface
             // Reading Handle forces the native list-view window to exist, so ShowScrollBar has a
             // real window to act on; 0x0 selects the horizontal bar and 0 hides it. The same
             // pattern repeats for the actors and animals lists below.
-            IntPtr test = mPropsList.Handle;
-            Imports.ShowScrollBar(test.ToInt64(), 0x0, 0);
+            Imports.ShowScrollBar(mPropsList.Handle.ToInt64(), 0x0, 0);
 
             mActorsPanel.Dock = DockStyle.Fill;
             mLeftPanel.Controls.Add(mActorsPanel);
-            test = mActorsList.Handle;
-            Imports.ShowScrollBar(test.ToInt64(), 0x0, 0);
+            Imports.ShowScrollBar(mActorsList.Handle.ToInt64(), 0x0, 0);
 
             mAnimalsPanel.Dock = DockStyle.Fill;
             mLeftPanel.Controls.Add(mAnimalsPanel);
-            test = mAnimalsList.Handle;
-            Imports.ShowScrollBar(test.ToInt64(), 0x0, 0);
+            Imports.ShowScrollBar(mAnimalsList.Handle.ToInt64(), 0x0, 0);
 
             mFamilySkillsPanel = new FamilySkillsPanel(this);
             mFamilySkillsPanel.Dock = DockStyle.Fill;
@@ -563,17 +555,14 @@ namespace Guild3EditorInterface
         {
             mActiveBrush = brushID;
 
-            decimal size = (decimal)mBrushInfo[brushID].mSize;
             // NumericUpDown.Value throws if the stored value is outside the control's Minimum and
             // Maximum, so the values kept in mBrushInfo must stay within the ranges set on these
             // controls.
-            mBrushSize.Value = size;
+            mBrushSize.Value = mBrushInfo[brushID].mSize;
 
-            decimal opacity = (decimal)mBrushInfo[brushID].mOpacity;
-            mBrushOpacity.Value = opacity;
+            mBrushOpacity.Value = mBrushInfo[brushID].mOpacity;
 
-            decimal rotation = (decimal)mBrushInfo[brushID].mRotation;
-            mBrushRotation.Value = rotation;
+            mBrushRotation.Value = mBrushInfo[brushID].mRotation;
         }
 
         private unsafe void UpdateTAMonath(int inMonth)
@@ -608,11 +597,11 @@ namespace Guild3EditorInterface
 
         private unsafe void ActivateAllObjectSelection()
         {
-            G3SelectTool* newTool = G3EditorManager_GetSelectTool(mEditorManager);
+            G3SelectTool* selectTool = G3EditorManager_GetSelectTool(mEditorManager);
 
             // The native selection is rebuilt from scratch to match the list's current selection.
             // Items without an ObjectTag are skipped.
-            G3SelectTool_ClearSelectedObjects(newTool);
+            G3SelectTool_ClearSelectedObjects(selectTool);
 
             // The count is read again on each pass, and an empty selection simply leaves the tool
             // cleared.
@@ -623,7 +612,7 @@ namespace Guild3EditorInterface
                 ObjectTag tag = mObjectList.SelectedItems[i].Tag as ObjectTag;
                 if (tag != null)
                 {
-                    G3SelectTool_AddSelectedObject(newTool, tag.mObject);
+                    G3SelectTool_AddSelectedObject(selectTool, tag.mObject);
                 }
             }
         }
@@ -654,7 +643,7 @@ namespace Guild3EditorInterface
         {
             // The native date string is read as ANSI text. A game world must exist when this is
             // called.
-            mTECurrentDate.Text = Marshal.PtrToStringAnsi(new IntPtr((void*)G3EditorManager_GetCurrentDate(G3EditorManager_GetGameWorld(mEditorManager))));
+            mTECurrentDate.Text = Marshal.PtrToStringAnsi(new IntPtr(G3EditorManager_GetCurrentDate(G3EditorManager_GetGameWorld(mEditorManager))));
         }
 
         public void HideBonus()
@@ -912,10 +901,9 @@ namespace Guild3EditorInterface
         {
             // The components container is null when the designer created no components that need
             // it.
-            IContainer container = components;
-            if (container != null)
+            if (components != null)
             {
-                container.Dispose();
+                components.Dispose();
             }
         }
         #endregion

@@ -343,19 +343,15 @@ namespace Guild3EditorInterface
 
         unsafe void MinRadiusNumericUpDown_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal d = MinRadiusNumericUpDown.Value;
-
             // The NumericUpDown limits input to 0 to 100000000 with one decimal place. Converting
             // to float can round large values, for example 99999999.9 becomes 1E+08.
-            SetSoundMinRadius(mSoundStuff, Convert.ToSingle(d));
+            SetSoundMinRadius(mSoundStuff, Convert.ToSingle(MinRadiusNumericUpDown.Value));
         }
 
         unsafe void MaxRadiusNumericUpDown_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal d = MaxRadiusNumericUpDown.Value;
-
             // Min and max are stored independently, and nothing here keeps min at or below max.
-            SetSoundMaxRadius(mSoundStuff, Convert.ToSingle(d));
+            SetSoundMaxRadius(mSoundStuff, Convert.ToSingle(MaxRadiusNumericUpDown.Value));
 
             // After the max radius is stored, the Select tool clears its selection. The min radius
             // handler does not do this.

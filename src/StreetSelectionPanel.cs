@@ -64,10 +64,9 @@ public partial class StreetSelectionPanel : UserControl
     {
         if (mCurrentStreet != null)
         {
-            gfc.Street* ptrStreet = mCurrentStreet;
             // The spinner is limited to 1 through 10, and each step is 100 game units, so a width
             // of 4 is sent as 400.
-            gfc.Street.SetWidth(ptrStreet, inStreetSize * 100f);
+            gfc.Street.SetWidth(mCurrentStreet, inStreetSize * 100f);
         }
     }
 
@@ -75,21 +74,18 @@ public partial class StreetSelectionPanel : UserControl
     {
         if (mCurrentStreet != null)
         {
-            gfc.Street* ptrStreet = mCurrentStreet;
-            gfc.Street.SetType(ptrStreet, inStreetType);
+            gfc.Street.SetType(mCurrentStreet, inStreetType);
             // Type index 1 forbids large vehicles, so the checkbox is cleared and locked. Any
             // other type turns large vehicles on rather than keeping the previous setting.
             if (inStreetType == 1)
             {
-                gfc.Street* ptrStreet2 = mCurrentStreet;
-                PropertyAccessors.SetStreetBigVehicle(ptrStreet2, inValue: false);
+                PropertyAccessors.SetStreetBigVehicle(mCurrentStreet, inValue: false);
                 mBigVehicleCheckBox.Checked = false;
                 mBigVehicleCheckBox.Enabled = false;
             }
             else
             {
-                gfc.Street* ptrStreet3 = mCurrentStreet;
-                PropertyAccessors.SetStreetBigVehicle(ptrStreet3, inValue: true);
+                PropertyAccessors.SetStreetBigVehicle(mCurrentStreet, inValue: true);
                 mBigVehicleCheckBox.Checked = true;
                 mBigVehicleCheckBox.Enabled = true;
             }
@@ -100,8 +96,7 @@ public partial class StreetSelectionPanel : UserControl
     {
         if (mCurrentStreet != null)
         {
-            gfc.Street* ptrStreet = mCurrentStreet;
-            gfc.Street.SetSpeed(ptrStreet, inSpeed);
+            gfc.Street.SetSpeed(mCurrentStreet, inSpeed);
         }
     }
 
@@ -125,29 +120,24 @@ public partial class StreetSelectionPanel : UserControl
     {
         // Widths of 2 or less are too narrow for large vehicles. The checkbox is locked off, but
         // the stored flag is left unchanged.
-        int num = 2;
         if (!mUpdateInProgress)
         {
-            decimal num2 = num;
             mUpdateInProgress = true;
-            if (mWidth.Value <= num2)
+            if (mWidth.Value <= 2)
             {
                 mBigVehicleCheckBox.Enabled = false;
                 mBigVehicleCheckBox.Checked = false;
             }
             else
             {
-                gfc.Street* ptrStreet = mCurrentStreet;
-                bool checked2 = PropertyAccessors.GetStreetBigVehicle(ptrStreet);
                 mBigVehicleCheckBox.Enabled = true;
-                mBigVehicleCheckBox.Checked = checked2;
+                mBigVehicleCheckBox.Checked = PropertyAccessors.GetStreetBigVehicle(mCurrentStreet);
             }
             mUpdateInProgress = false;
 
             // The width is written only after the checkbox is updated. The flag keeps the
             // checkbox's own handler from writing it back to the street.
-            decimal num3 = mWidth.Value;
-            SetStreetWidth(Convert.ToInt32(num3));
+            SetStreetWidth(Convert.ToInt32(mWidth.Value));
         }
     }
 
@@ -163,8 +153,7 @@ public partial class StreetSelectionPanel : UserControl
     {
         if (!mUpdateInProgress)
         {
-            decimal num = mSpeedModifier.Value;
-            SetStreetSpeed(Convert.ToSingle(num));
+            SetStreetSpeed(Convert.ToSingle(mSpeedModifier.Value));
         }
     }
 
@@ -172,8 +161,7 @@ public partial class StreetSelectionPanel : UserControl
     {
         if (!mUpdateInProgress)
         {
-            gfc.Street* ptrStreet = mCurrentStreet;
-            PropertyAccessors.SetStreetBigVehicle(ptrStreet, mBigVehicleCheckBox.Checked);
+            PropertyAccessors.SetStreetBigVehicle(mCurrentStreet, mBigVehicleCheckBox.Checked);
         }
     }
 }
