@@ -84,7 +84,7 @@ namespace Guild3EditorInterface {
 
         private System.Windows.Forms.ComboBox mBonusesType;
 
-        private System.Windows.Forms.Button mBonusAction;
+        private System.Windows.Forms.Button mAddBonus;
 
         private System.ComponentModel.Container components;
         
@@ -250,7 +250,7 @@ namespace Guild3EditorInterface {
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.mBonusesType = new System.Windows.Forms.ComboBox();
-            this.mBonusAction = new System.Windows.Forms.Button();
+            this.mAddBonus = new System.Windows.Forms.Button();
             this.mItems = new System.Windows.Forms.DataGridView();
             this.dataGridViewTextBoxColumn4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.mItemsList = new System.Windows.Forms.ComboBox();
@@ -438,23 +438,23 @@ namespace Guild3EditorInterface {
             this.mBonusesType.Size = new System.Drawing.Size(159, 21);
             this.mBonusesType.TabIndex = 98;
             // 
-            // mBonusAction
+            // mAddBonus
             // 
-            this.mBonusAction.FlatAppearance.BorderColor = System.Drawing.Color.Silver;
-            this.mBonusAction.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
-            this.mBonusAction.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Gainsboro;
-            this.mBonusAction.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.mBonusAction.Font = new System.Drawing.Font("Tahoma", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.mBonusAction.ForeColor = System.Drawing.Color.Gainsboro;
-            this.mBonusAction.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.mBonusAction.Location = new System.Drawing.Point(165, 153);
-            this.mBonusAction.Margin = new System.Windows.Forms.Padding(0);
-            this.mBonusAction.Name = "mBonusAction";
-            this.mBonusAction.Size = new System.Drawing.Size(26, 22);
-            this.mBonusAction.TabIndex = 97;
-            this.mBonusAction.Text = "+";
-            this.mBonusAction.UseVisualStyleBackColor = true;
-            this.mBonusAction.Click += new System.EventHandler(this.mAddBonus_Click);
+            this.mAddBonus.FlatAppearance.BorderColor = System.Drawing.Color.Silver;
+            this.mAddBonus.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
+            this.mAddBonus.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Gainsboro;
+            this.mAddBonus.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.mAddBonus.Font = new System.Drawing.Font("Tahoma", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.mAddBonus.ForeColor = System.Drawing.Color.Gainsboro;
+            this.mAddBonus.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.mAddBonus.Location = new System.Drawing.Point(165, 153);
+            this.mAddBonus.Margin = new System.Windows.Forms.Padding(0);
+            this.mAddBonus.Name = "mAddBonus";
+            this.mAddBonus.Size = new System.Drawing.Size(26, 22);
+            this.mAddBonus.TabIndex = 97;
+            this.mAddBonus.Text = "+";
+            this.mAddBonus.UseVisualStyleBackColor = true;
+            this.mAddBonus.Click += new System.EventHandler(this.mAddBonus_Click);
             // 
             // mItems
             // 
@@ -590,7 +590,7 @@ namespace Guild3EditorInterface {
             this.Controls.Add(this.mItems);
             this.Controls.Add(this.mBonuses);
             this.Controls.Add(this.mBonusesType);
-            this.Controls.Add(this.mBonusAction);
+            this.Controls.Add(this.mAddBonus);
             this.Controls.Add(this.mActions);
             this.Controls.Add(this.mActionsType);
             this.Controls.Add(this.mAddAction);

@@ -324,7 +324,7 @@ namespace Guild3EditorInterface
             this.mDeleteNeighborhood.TabIndex = 96;
             this.mDeleteNeighborhood.Text = "-";
             this.mDeleteNeighborhood.UseVisualStyleBackColor = true;
-            this.mDeleteNeighborhood.Click += new System.EventHandler(this.button2_Click);
+            this.mDeleteNeighborhood.Click += new System.EventHandler(this.mDeleteNeighborhood_Click);
             // 
             // mRenameCity
             // 
@@ -383,7 +383,7 @@ namespace Guild3EditorInterface
             this.mPeopleNeeds.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.mPeopleNeeds.Size = new System.Drawing.Size(346, 138);
             this.mPeopleNeeds.TabIndex = 99;
-            this.mPeopleNeeds.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.mFamilyMembersView_CellValueChanged);
+            this.mPeopleNeeds.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.mPeopleNeeds_CellValueChanged);
             // 
             // c1
             // 

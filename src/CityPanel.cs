@@ -312,7 +312,7 @@ namespace Guild3EditorInterface
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void mDeleteNeighborhood_Click(object sender, EventArgs e)
         {
             // A neighborhood is deleted only when its city has at least one other neighborhood
             // left.
@@ -359,7 +359,7 @@ namespace Guild3EditorInterface
             }
         }
 
-        private void mFamilyMembersView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        private void mPeopleNeeds_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             // Edits are read from the first selected row. FullRowSelect with MultiSelect off gives
             // at most one selected row. Column 0 holds the need name and columns 1 to 3 hold Poor,

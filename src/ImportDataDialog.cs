@@ -159,7 +159,7 @@ namespace Guild3EditorInterface
             this.mBuildingTemplates.TabIndex = 11;
             this.mBuildingTemplates.Text = "Building Templates";
             this.mBuildingTemplates.UseVisualStyleBackColor = true;
-            this.mBuildingTemplates.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
+            this.mBuildingTemplates.CheckedChanged += new EventHandler(this.mBuildingTemplates_CheckedChanged);
             this.mLawSystemCheckBox.AutoSize = true;
             this.mLawSystemCheckBox.Enabled = false;
             this.mLawSystemCheckBox.Location = new Point(38, 90);
@@ -205,7 +205,7 @@ namespace Guild3EditorInterface
             this.LawSystem = this.mLawSystemCheckBox.Checked;
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void mBuildingTemplates_CheckedChanged(object sender, EventArgs e)
         {
         }
 

@@ -1,6 +1,6 @@
 internal partial class Module1 {
     // The handle of the render window, stored by InitEditorThread and returned by InitializeEditor.
-    internal static int na;
+    internal static int mRenderingHandle;
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity]
@@ -22,7 +22,7 @@ internal partial class Module1 {
         Guild3EditorInterface.MainWindow mainWindow = new Guild3EditorInterface.MainWindow();
         // This is assigned before Show, so InitializeEditor can return it once it sees an open
         // form.
-        na = mainWindow.GetRenderingHandle();
+        mRenderingHandle = mainWindow.GetRenderingHandle();
 
         mainWindow.Show();
         // Closing or hiding the main window ends this loop and the thread with it.
@@ -52,7 +52,7 @@ internal partial class Module1 {
         while (System.Windows.Forms.Application.OpenForms.Count == 0) {
             System.Threading.Thread.Sleep(2);
         }
-        return na;
+        return mRenderingHandle;
     }
 
     internal static bool IsEditorRunning() {

@@ -129,7 +129,7 @@ public partial class StreetSelectionPanel
         mCities.Name = "mCities";
         mCities.Size = new Size(114, 21);
         mCities.TabIndex = 100;
-        mCities.SelectedIndexChanged += new EventHandler(mCities_SelectedIndexChanged_1);
+        mCities.SelectedIndexChanged += new EventHandler(mCities_SelectedIndexChanged);
         label8.BackColor = Color.Transparent;
         label8.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         label8.ForeColor = Color.Gainsboro;

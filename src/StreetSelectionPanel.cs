@@ -100,7 +100,7 @@ public partial class StreetSelectionPanel : UserControl
         }
     }
 
-    private void mCities_SelectedIndexChanged_1(object sender, EventArgs e)
+    private void mCities_SelectedIndexChanged(object sender, EventArgs e)
     {
         if (!mUpdateInProgress)
         {

@@ -48,7 +48,7 @@ public class BonusAddonTests
             BonusPanel bonus = EditGuildHall(window);
             DataGridView bonuses = Ui.Find<DataGridView>(bonus, "mBonuses");
 
-            Add(bonus, "mBonusesType", "mBonusAction", "Favour");
+            Add(bonus, "mBonusesType", "mAddBonus", "Favour");
             bonuses.Rows[2].Cells[1].Value = "3.5";
             // Text that is not a number is rejected, and the cell shows the engine's value again.
             bonuses.Rows[2].Cells[1].Value = "lots";
