@@ -1,27 +1,8 @@
 namespace Guild3EditorInterface {
     using System;
-    using System.Configuration.Assemblies;
     using System.Drawing;
-    using System.Drawing.Drawing2D;
-    using System.Drawing.Imaging;
-    using System.Drawing.Printing;
-    using System.Resources;
-    using System.IO.IsolatedStorage;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.Versioning;
-    using System.Security;
-    using System.Security.Cryptography;
-    using System.Security.Permissions;
-    using System.Security.Principal;
     using System.ComponentModel;
-    using System.ComponentModel.Design;
-    using System.ComponentModel.Design.Serialization;
     using System.Windows.Forms;
-    using System.Windows.Forms.Design;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
-    using System.Xml.XPath;
-    using Microsoft.Win32;
     
     
     public partial class BonusPanel : System.Windows.Forms.UserControl {
@@ -116,34 +97,26 @@ namespace Guild3EditorInterface {
             // A row index counts as valid only while it is below the native count, so a grid that
             // has drifted from the data cannot delete past the end. Rows cannot be added by the
             // user, so every row comes from refreshed data.
-            if ((((mCurrentBonus != null) 
-                        && (inRowIndex < Module1.bdh(mCurrentBonus))) 
-                        == true)) {
+            if (mCurrentBonus != null && inRowIndex < Module1.bdh(mCurrentBonus)) {
                 // RemoveItem passes the same function, bdn, together with its own list from bdi.
                 Module1.bdn(Module1.bdg(mCurrentBonus), inRowIndex);
             }
         }
         
         public unsafe void RemoveBonus(int inRowIndex) {
-            if ((((mCurrentBonus != null) 
-                        && (inRowIndex < Module1.bdf(mCurrentBonus))) 
-                        == true)) {
+            if (mCurrentBonus != null && inRowIndex < Module1.bdf(mCurrentBonus)) {
                 Module1.bdp(Module1.bde(mCurrentBonus), inRowIndex);
             }
         }
         
         public unsafe void RemoveBusiness(int inRowIndex) {
-            if ((((mCurrentBonus != null) 
-                        && (inRowIndex < Module1.bdl(mCurrentBonus))) 
-                        == true)) {
+            if (mCurrentBonus != null && inRowIndex < Module1.bdl(mCurrentBonus)) {
                 Module1.bdr(Module1.bdk(mCurrentBonus), inRowIndex);
             }
         }
         
         public unsafe void RemoveItem(int inRowIndex) {
-            if ((((mCurrentBonus != null) 
-                        && (inRowIndex < Module1.bdj(mCurrentBonus))) 
-                        == true)) {
+            if (mCurrentBonus != null && inRowIndex < Module1.bdj(mCurrentBonus)) {
                 Module1.bdn(Module1.bdi(mCurrentBonus), inRowIndex);
             }
         }
