@@ -1,8 +1,4 @@
 namespace Guild3EditorInterface {
-    using System;
-    using System.Drawing;
-    using System.ComponentModel;
-    using System.Windows.Forms;
     
     
     public partial class BonusPanel : System.Windows.Forms.UserControl {
